@@ -83,9 +83,7 @@ public class i18n_en : GettextResourceSet {
 		ht.Add("Sollen die Programmeinstellungen auf den Auslieferungszustand zurückgesetzt werden?", "Should the program settings are restored to the factory settings?");
 		ht.Add("Ihre Lizenz und Ihre Horoskopdaten bleiben dabei erhalten.", "Your license and your horoscope data are retained in that operation.");
 		ht.Add("Fehler beim Kopieren der Datenbanken", "Error while copying databases");
-		// The German key ends with a space and the English value does not. A caller that
-		// concatenates this with a file name gets no separator in English.
-		ht.Add("Kopiere ", "Copy");
+		ht.Add("Kopiere ", "Copy ");
 		// Keep {0} in the English text; String.Format fills it with the path that could not be
 		// created.
 		ht.Add("Der Pfad {0} konnte nicht angelegt werden. Das Programm dürfte nicht fehlerfrei arbeiten.", "Path {0} couldn\'t be created. probably program will have errors. ");

@@ -25,6 +25,7 @@ public class CatalogueTests {
 		Assert.Equal("Sun", catalogue.GetString("Sonne"));
 		Assert.Equal("with ", catalogue.GetString("mit "));
 		Assert.Contains("charset=UTF-8", catalogue.GetString(""));
+		Assert.Equal("Copy horoscopes.db", catalogue.GetString("Kopiere ") + "horoscopes.db");
 		Assert.Null(catalogue.GetString("Kopiere"));
 		}
 
