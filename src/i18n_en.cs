@@ -809,8 +809,8 @@ public class i18n_en : GettextResourceSet {
 		ht.Add("OSX Panther", "OSX Panther");
 		ht.Add("OSX Tiger", "OSX Tiger");
 		ht.Add("XP Blue", "XP Blue");
-		// "mit " and "aus " with trailing spaces are distinct from the unspaced "mit"-style and
-		// "aus" entries. "aus" alone maps to "off", but "aus " maps to "from ".
+		// "mit " and "aus " keep their trailing spaces. "aus" without one is a separate entry:
+		// "aus" alone maps to "off", but "aus " maps to "from ".
 		ht.Add("mit ", "with ");
 		ht.Add("aus ", "from ");
 		ht.Add("Suche für ", "Search for ");
